@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+
+public sealed partial class ViewPanel : UserControl
+{
+    #region فیلدها
+
+    private System.ComponentModel.IContainer components;
+    private SectionView sectionView;
+    #endregion
+
+    #region سازنده
+
+    public ViewPanel()
+    {
+        InitializeComponent();
+    }
+    #endregion
+
+    /// <summary>
+    /// Only the designer container is disposed here.
+    /// </summary>
+    protected override void Dispose(bool e)
+    {
+        if (e && components != null) components.Dispose();
+        base.Dispose(e);
+    }
+}
