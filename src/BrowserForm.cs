@@ -33,6 +33,11 @@ internal sealed partial class BrowserForm : Form
     }
     #endregion
 
+    private void OnCloseClick(object sender, EventArgs e)
+    {
+        Close();
+    }
+
     protected override void Dispose(bool e)
     {
         if (e && components != null) components.Dispose();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 
 public sealed partial class DateLabelPanel : UserControl
@@ -32,6 +33,32 @@ public sealed partial class DateLabelPanel : UserControl
         InitializeComponent();
     }
     #endregion
+
+    internal void SetCurrentDate(DateTime date)
+    {
+        currentDate = date;
+        Invalidate();
+    }
+
+    /// <summary>
+    /// Draws three right-aligned lines: the weekday name, the Persian date and the Gregorian date.
+    /// </summary>
+    protected override void OnPaint(PaintEventArgs e)
+    {
+        base.OnPaint(e);
+        int year, month, day;
+        currentDate.GetPersianParts(out year, out month, out day);
+        var line = new Rectangle(0, 0, ClientSize.Width - 5, ClientSize.Height / 3);
+        string dayName;
+        if (dayNames.TryGetValue(currentDate.DayOfWeek.ToString(), out dayName))
+        {
+            TextRenderer.DrawText(e.Graphics, dayName, Font, line, ForeColor, TextFormatFlags.Right);
+        }
+        line.Offset(0, line.Height);
+        TextRenderer.DrawText(e.Graphics, day.ToPersianDigitsFromInt() + " " + persianMonthNames[month] + " " + year.ToPersianDigitsFromInt(), Font, line, ForeColor, TextFormatFlags.Right);
+        line.Offset(0, line.Height);
+        TextRenderer.DrawText(e.Graphics, currentDate.Day + " " + gregorianMonthNames[currentDate.Month] + " " + currentDate.Year, Font, line, ForeColor, TextFormatFlags.Right);
+    }
 
     protected override void Dispose(bool e)
     {

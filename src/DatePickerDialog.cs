@@ -178,10 +178,10 @@ public sealed class DatePickerDialog : Form
 
     private void OnCancelClick(object sender, EventArgs e)
     {
-        // Subtracts 131072 and adds 65536 to the stored style, then sets bit 1, and reapplies it
-        // to the owner before the dialog is disposed.
+        // Subtracts 131072 and adds 65536 to the stored style, then sets bit 1, and animates this
+        // window with it before the dialog is disposed.
         windowStyle = windowStyle - 131072 + 65536 | 1;
-        NativeMethods.ApplyWindowStyle(Handle, ownerHandle, windowStyle);
+        NativeMethods.AnimateWindow(Handle, ownerHandle, windowStyle);
         Dispose();
     }
 
@@ -192,7 +192,7 @@ public sealed class DatePickerDialog : Form
         {
             yearComboBox.Items.Add(i);
         }
-        NativeMethods.ApplyWindowStyle(Handle, ownerHandle, windowStyle);
+        NativeMethods.AnimateWindow(Handle, ownerHandle, windowStyle);
     }
 
     /// <summary>

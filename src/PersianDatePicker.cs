@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 
 public sealed partial class PersianDatePicker : UserControl
@@ -40,6 +41,38 @@ public sealed partial class PersianDatePicker : UserControl
     }
     #endregion
 
+
+    /// <summary>
+    /// Called by the grid with the clicked day: selects it, shows its month and its Gregorian
+    /// form, repaints the grid and raises DateChosen.
+    /// </summary>
+    internal void ChooseDate(DateTime date)
+    {
+        selectedDate = date;
+        selectedYear = persianCalendar.GetYear(date);
+        selectedMonth = persianCalendar.GetMonth(date);
+        selectedDay = persianCalendar.GetDayOfMonth(date);
+        titleLabel.Text = monthNames[selectedMonth - 1] + " " + selectedYear.ToPersianDigitsFromInt();
+        subtitleLabel.Text = date.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+        toolTip.SetToolTip(subtitleLabel, "Gregorian date");
+        calendarRenderer.Invalidate();
+        if (dateChosen != null)
+        {
+            dateChosen(date);
+        }
+    }
+
+    internal void AddDateChosen(DateChosenHandler handler)
+    {
+        // The same compare-and-swap loop as the date dialogs, so concurrent callers do not lose
+        // each other's handlers.
+        DateChosenHandler seen;
+        do
+        {
+            seen = dateChosen;
+        }
+        while (Interlocked.CompareExchange(ref dateChosen, (DateChosenHandler)Delegate.Combine(seen, handler), seen) != seen);
+    }
 
     protected override void Dispose(bool e)
     {
