@@ -38,9 +38,9 @@ internal sealed partial class BrowserForm
         //
         //actionButton
         //
-        actionButton.Location = new Point(35, 6);
+        actionButton.Location = new Point(35, 4);
         actionButton.Name = "actionButton";
-        actionButton.Size = new Size(60, 21);
+        actionButton.Size = new Size(60, 24);
         actionButton.TabIndex = 2;
         actionButton.Text = "Open";
         //

@@ -40,6 +40,10 @@ public sealed partial class MainForm : Form
     private int currentIndex;
     private int tickCount;
     private string currentText;
+    /// <summary>
+    /// AnimateWindow flags for the date forms: AW_SLIDE, AW_ACTIVATE and AW_HOR_POSITIVE.
+    /// </summary>
+    private const int SlideInFlags = 0x40000 | 0x20000 | 0x1;
 
     #endregion
 
@@ -59,11 +63,6 @@ public sealed partial class MainForm : Form
         OnDateChosen(DateTime.Now);
     }
     #endregion
-
-    /// <summary>
-    /// AnimateWindow flags for the date forms: AW_SLIDE, AW_ACTIVATE and AW_HOR_POSITIVE.
-    /// </summary>
-    private const int SlideInFlags = 0x40000 | 0x20000 | 0x1;
 
     /// <summary>
     /// Shows the date on the date panel, and its Persian day of month in Persian digits on the day
