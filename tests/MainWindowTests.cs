@@ -49,6 +49,7 @@ public class MainWindowTests
             Assert.Equal(TimeSpan.Zero, chosen.TimeOfDay);
             Assert.Equal(Persian.GetMonth(DateTime.Now), Persian.GetMonth(chosen));
             Assert.Equal(Persian.GetDayOfMonth(chosen).ToPersianDigitsFromInt(), Private.Field<Label>(main, "dayLabel").Text);
+            Assert.EndsWith(" " + Persian.GetYear(chosen).ToPersianDigitsFromInt(), Private.Field<Label>(picker, "titleLabel").Text);
             Assert.Equal(chosen.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), Private.Field<Label>(picker, "subtitleLabel").Text);
 
             Private.Field<Button>(main, "actionButton5").PerformClick();
