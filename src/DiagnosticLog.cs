@@ -171,8 +171,8 @@ internal static partial class DiagnosticLog
                 {
                     continue;
                 }
-                // Each font is copied into unmanaged memory for AddMemoryFont, and that block is
-                // freed right after the call.
+                // Each font is copied into unmanaged memory for AddMemoryFont; the collection reads
+                // from that block for as long as it lives, so the block is never freed.
                 var f = Marshal.AllocCoTaskMem((int)currentfont.Length);
                 var fdata = new byte[currentfont.Length];
                 // A single Read is assumed to fill the whole buffer; the length is cast to int, so
@@ -180,7 +180,6 @@ internal static partial class DiagnosticLog
                 currentfont.Read(fdata, 0, (int)currentfont.Length);
                 Marshal.Copy(fdata, 0, f, (int)currentfont.Length);
                 EmbeddedFonts.AddMemoryFont(f, (int)currentfont.Length);
-                Marshal.FreeCoTaskMem(f);
             }
         }
     }
