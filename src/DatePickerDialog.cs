@@ -16,8 +16,8 @@ public sealed class DatePickerDialog : Form
     private Button cancelButton;
     private Button okButton;
     private ImageList statusImages;
-    private readonly int ownerHandle;
-    private int windowStyle;
+    private readonly int animationTime;
+    private int animationFlags;
     private DateSelectedHandler dateSelected;
     #endregion
 
@@ -29,22 +29,22 @@ public sealed class DatePickerDialog : Form
     }
 
     /// <summary>
-    /// The owner handle and style are stored before InitializeComponent so the Load handler can
-    /// apply them to the window.
+    /// The animation time and flags are stored before InitializeComponent so the Load handler can
+    /// animate the window with them.
     /// </summary>
-    public DatePickerDialog(int hWnd, int style)
+    public DatePickerDialog(int animationTime, int animationFlags)
     {
-        ownerHandle = hWnd;
-        windowStyle = style;
+        this.animationTime = animationTime;
+        this.animationFlags = animationFlags;
         InitializeComponent();
 
     }
     #endregion
 
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null) components.Dispose();
-        base.Dispose(e);
+        if (disposing && components != null) components.Dispose();
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()
@@ -60,7 +60,7 @@ public sealed class DatePickerDialog : Form
         statusImages = new ImageList(components);
         SuspendLayout();
         //
-        //Label1
+        //captionLabel
         //
         captionLabel.AutoSize = true;
         captionLabel.BackColor = Color.Transparent;
@@ -71,7 +71,7 @@ public sealed class DatePickerDialog : Form
         captionLabel.TabIndex = 0;
         captionLabel.Text = StringDecoder.DecodeString(-1859249155);
         //
-        //ComboBox1
+        //dayComboBox
         //
         dayComboBox.DropDownWidth = 40;
         dayComboBox.FlatStyle = FlatStyle.Flat;
@@ -84,7 +84,7 @@ public sealed class DatePickerDialog : Form
         dayComboBox.Size = new Size(35, 21);
         dayComboBox.TabIndex = 1;
         //
-        //ComboBox2
+        //monthComboBox
         //
         monthComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
         monthComboBox.FlatStyle = FlatStyle.Flat;
@@ -97,7 +97,7 @@ public sealed class DatePickerDialog : Form
         monthComboBox.Size = new Size(50, 21);
         monthComboBox.TabIndex = 2;
         //
-        //ComboBox3
+        //yearComboBox
         //
         yearComboBox.FlatStyle = FlatStyle.Flat;
         yearComboBox.Font = new Font(StringDecoder.DecodeString(-1859250800), 8.25f);
@@ -108,7 +108,7 @@ public sealed class DatePickerDialog : Form
         yearComboBox.Size = new Size(45, 21);
         yearComboBox.TabIndex = 3;
         //
-        //Button2
+        //cancelButton
         //
         cancelButton.Cursor = Cursors.Hand;
         cancelButton.DialogResult = DialogResult.Cancel;
@@ -125,7 +125,7 @@ public sealed class DatePickerDialog : Form
         cancelButton.UseVisualStyleBackColor = true;
         cancelButton.Click += OnCancelClick;
         //
-        //Button1
+        //okButton
         //
         okButton.BackColor = Color.Transparent;
         okButton.Cursor = Cursors.Hand;
@@ -142,14 +142,14 @@ public sealed class DatePickerDialog : Form
         okButton.UseVisualStyleBackColor = true;
         okButton.Click += OnOkClick;
         //
-        //ImageList1
+        //statusImages
         //
         statusImages.ImageStream = (ImageListStreamer)resources.GetObject(StringDecoder.DecodeString(-1859249555));
         statusImages.TransparentColor = Color.Transparent;
         statusImages.Images.SetKeyName(0, StringDecoder.DecodeString(-1859249550));
         statusImages.Images.SetKeyName(1, StringDecoder.DecodeString(-1859249570));
         //
-        //Setting
+        //DatePickerDialog
         //
         AcceptButton = okButton;
         AutoScaleDimensions = new SizeF(6f, 13f);
@@ -178,10 +178,10 @@ public sealed class DatePickerDialog : Form
 
     private void OnCancelClick(object sender, EventArgs e)
     {
-        // Subtracts 131072 and adds 65536 to the stored style, then sets bit 1, and animates this
-        // window with it before the dialog is disposed.
-        windowStyle = windowStyle - 131072 + 65536 | 1;
-        NativeMethods.AnimateWindow(Handle, ownerHandle, windowStyle);
+        // Subtracts 131072 and adds 65536 to the stored flags, then sets bit 1, and animates this
+        // window with them before the dialog is disposed.
+        animationFlags = animationFlags - 131072 + 65536 | 1;
+        NativeMethods.AnimateWindow(Handle, animationTime, animationFlags);
         Dispose();
     }
 
@@ -192,7 +192,7 @@ public sealed class DatePickerDialog : Form
         {
             yearComboBox.Items.Add(i);
         }
-        NativeMethods.AnimateWindow(Handle, ownerHandle, windowStyle);
+        NativeMethods.AnimateWindow(Handle, animationTime, animationFlags);
     }
 
     /// <summary>
@@ -254,5 +254,5 @@ public sealed class DatePickerDialog : Form
         while (Interlocked.CompareExchange(ref dateSelected, (DateSelectedHandler)Delegate.Remove(seen, handler), seen) != seen);
     }
 
-    internal delegate void DateSelectedHandler(DateTime p0);
+    internal delegate void DateSelectedHandler(DateTime date);
 }
