@@ -38,9 +38,9 @@ internal sealed partial class BrowserForm : Form
         Close();
     }
 
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null) components.Dispose();
-        base.Dispose(e);
+        if (disposing && components != null) components.Dispose();
+        base.Dispose(disposing);
     }
 }

@@ -21,9 +21,9 @@ public sealed partial class ContentPanel : UserControl
     #endregion
 
 
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null) components.Dispose();
-        base.Dispose(e);
+        if (disposing && components != null) components.Dispose();
+        base.Dispose(disposing);
     }
 }

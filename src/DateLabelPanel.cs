@@ -60,9 +60,9 @@ public sealed partial class DateLabelPanel : UserControl
         TextRenderer.DrawText(e.Graphics, currentDate.Day + " " + gregorianMonthNames[currentDate.Month] + " " + currentDate.Year, Font, line, ForeColor, TextFormatFlags.Right);
     }
 
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null) components.Dispose();
-        base.Dispose(e);
+        if (disposing && components != null) components.Dispose();
+        base.Dispose(disposing);
     }
 }

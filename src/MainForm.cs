@@ -161,9 +161,9 @@ public sealed partial class MainForm : Form
     /// Only components held in the designer container are disposed here; the base class disposes
     /// child controls.
     /// </summary>
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null) components.Dispose();
-        base.Dispose(e);
+        if (disposing && components != null) components.Dispose();
+        base.Dispose(disposing);
     }
 }

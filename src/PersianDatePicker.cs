@@ -74,11 +74,11 @@ public sealed partial class PersianDatePicker : UserControl
         while (Interlocked.CompareExchange(ref dateChosen, (DateChosenHandler)Delegate.Combine(seen, handler), seen) != seen);
     }
 
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null) components.Dispose();
-        base.Dispose(e);
+        if (disposing && components != null) components.Dispose();
+        base.Dispose(disposing);
     }
 
-    internal delegate void DateChosenHandler(DateTime p0);
+    internal delegate void DateChosenHandler(DateTime date);
 }

@@ -19,9 +19,9 @@ public sealed partial class ViewPanel : UserControl
     /// <summary>
     /// Only the designer container is disposed here.
     /// </summary>
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null) components.Dispose();
-        base.Dispose(e);
+        if (disposing && components != null) components.Dispose();
+        base.Dispose(disposing);
     }
 }
