@@ -14,11 +14,11 @@ public sealed partial class MainForm
         dateLabelPanel = new DateLabelPanel();
         dayLabel = new Label();
         datePicker = new PersianDatePicker();
-        actionButton1 = new Button();
-        actionButton2 = new Button();
-        actionButton3 = new Button();
-        actionButton4 = new Button();
-        actionButton5 = new Button();
+        persianDateButton = new Button();
+        gregorianDateButton = new Button();
+        settingsButton = new Button();
+        browserButton = new Button();
+        todayButton = new Button();
         timer1 = new Timer(components);
         timer2 = new Timer(components);
         timer3 = new Timer(components);
@@ -26,12 +26,12 @@ public sealed partial class MainForm
         toolTip = new ToolTip(components);
         TrayIcon = new NotifyIcon(components);
         trayMenu = new ContextMenuStrip(components);
-        trayMenuItem1 = new ToolStripMenuItem();
+        showMenuItem = new ToolStripMenuItem();
         trayMenuSeparator1 = new ToolStripSeparator();
-        trayMenuItem2 = new ToolStripMenuItem();
-        trayMenuItem3 = new ToolStripMenuItem();
+        settingsMenuItem = new ToolStripMenuItem();
+        browserMenuItem = new ToolStripMenuItem();
         trayMenuSeparator2 = new ToolStripSeparator();
-        trayMenuItem4 = new ToolStripMenuItem();
+        exitMenuItem = new ToolStripMenuItem();
         backgroundWorker = new System.ComponentModel.BackgroundWorker();
         topPanel.SuspendLayout();
         trayMenu.SuspendLayout();
@@ -109,50 +109,50 @@ public sealed partial class MainForm
         dayLabel.TabIndex = 3;
         dayLabel.TextAlign = ContentAlignment.MiddleCenter;
         //
-        //actionButton1
+        //persianDateButton
         //
-        actionButton1.Location = new Point(4, 266);
-        actionButton1.Name = "actionButton1";
-        actionButton1.Size = new Size(66, 25);
-        actionButton1.TabIndex = 4;
-        actionButton1.Text = "Persian";
-        actionButton1.Click += OnPersianDateClick;
+        persianDateButton.Location = new Point(4, 266);
+        persianDateButton.Name = "persianDateButton";
+        persianDateButton.Size = new Size(66, 25);
+        persianDateButton.TabIndex = 4;
+        persianDateButton.Text = "Persian";
+        persianDateButton.Click += OnPersianDateClick;
         //
-        //actionButton2
+        //gregorianDateButton
         //
-        actionButton2.Location = new Point(73, 266);
-        actionButton2.Name = "actionButton2";
-        actionButton2.Size = new Size(66, 25);
-        actionButton2.TabIndex = 5;
-        actionButton2.Text = "Gregorian";
-        actionButton2.Click += OnGregorianDateClick;
+        gregorianDateButton.Location = new Point(73, 266);
+        gregorianDateButton.Name = "gregorianDateButton";
+        gregorianDateButton.Size = new Size(66, 25);
+        gregorianDateButton.TabIndex = 5;
+        gregorianDateButton.Text = "Gregorian";
+        gregorianDateButton.Click += OnGregorianDateClick;
         //
-        //actionButton3
+        //settingsButton
         //
-        actionButton3.Location = new Point(142, 266);
-        actionButton3.Name = "actionButton3";
-        actionButton3.Size = new Size(66, 25);
-        actionButton3.TabIndex = 6;
-        actionButton3.Text = "Settings";
-        actionButton3.Click += OnSettingsClick;
+        settingsButton.Location = new Point(142, 266);
+        settingsButton.Name = "settingsButton";
+        settingsButton.Size = new Size(66, 25);
+        settingsButton.TabIndex = 6;
+        settingsButton.Text = "Settings";
+        settingsButton.Click += OnSettingsClick;
         //
-        //actionButton4
+        //browserButton
         //
-        actionButton4.Location = new Point(211, 266);
-        actionButton4.Name = "actionButton4";
-        actionButton4.Size = new Size(66, 25);
-        actionButton4.TabIndex = 7;
-        actionButton4.Text = "Browser";
-        actionButton4.Click += OnBrowserClick;
+        browserButton.Location = new Point(211, 266);
+        browserButton.Name = "browserButton";
+        browserButton.Size = new Size(66, 25);
+        browserButton.TabIndex = 7;
+        browserButton.Text = "Browser";
+        browserButton.Click += OnBrowserClick;
         //
-        //actionButton5
+        //todayButton
         //
-        actionButton5.Location = new Point(280, 266);
-        actionButton5.Name = "actionButton5";
-        actionButton5.Size = new Size(66, 25);
-        actionButton5.TabIndex = 8;
-        actionButton5.Text = "Today";
-        actionButton5.Click += OnTodayClick;
+        todayButton.Location = new Point(280, 266);
+        todayButton.Name = "todayButton";
+        todayButton.Size = new Size(66, 25);
+        todayButton.TabIndex = 8;
+        todayButton.Text = "Today";
+        todayButton.Click += OnTodayClick;
         //
         //TrayIcon
         //
@@ -163,43 +163,43 @@ public sealed partial class MainForm
         //
         //trayMenu
         //
-        trayMenu.Items.AddRange(new ToolStripItem[] { trayMenuItem1, trayMenuSeparator1, trayMenuItem2, trayMenuItem3, trayMenuSeparator2, trayMenuItem4 });
+        trayMenu.Items.AddRange(new ToolStripItem[] { showMenuItem, trayMenuSeparator1, settingsMenuItem, browserMenuItem, trayMenuSeparator2, exitMenuItem });
         trayMenu.Name = "trayMenu";
         trayMenu.Size = new Size(120, 104);
         //
-        //trayMenuItem1
+        //showMenuItem
         //
-        trayMenuItem1.Name = "trayMenuItem1";
-        trayMenuItem1.Text = "Show";
-        trayMenuItem1.Click += OnRestoreClick;
+        showMenuItem.Name = "showMenuItem";
+        showMenuItem.Text = "Show";
+        showMenuItem.Click += OnRestoreClick;
         //
-        //trayMenuItem2
+        //settingsMenuItem
         //
-        trayMenuItem2.Name = "trayMenuItem2";
-        trayMenuItem2.Text = "Settings";
-        trayMenuItem2.Click += OnSettingsClick;
+        settingsMenuItem.Name = "settingsMenuItem";
+        settingsMenuItem.Text = "Settings";
+        settingsMenuItem.Click += OnSettingsClick;
         //
-        //trayMenuItem3
+        //browserMenuItem
         //
-        trayMenuItem3.Name = "trayMenuItem3";
-        trayMenuItem3.Text = "Browser";
-        trayMenuItem3.Click += OnBrowserClick;
+        browserMenuItem.Name = "browserMenuItem";
+        browserMenuItem.Text = "Browser";
+        browserMenuItem.Click += OnBrowserClick;
         //
-        //trayMenuItem4
+        //exitMenuItem
         //
-        trayMenuItem4.Name = "trayMenuItem4";
-        trayMenuItem4.Text = "Exit";
-        trayMenuItem4.Click += OnExitClick;
+        exitMenuItem.Name = "exitMenuItem";
+        exitMenuItem.Text = "Exit";
+        exitMenuItem.Click += OnExitClick;
         //
         //MainForm
         //
         BackColor = Color.FromArgb(242, 242, 242);
         ClientSize = new Size(352, 298);
-        Controls.Add(actionButton5);
-        Controls.Add(actionButton4);
-        Controls.Add(actionButton3);
-        Controls.Add(actionButton2);
-        Controls.Add(actionButton1);
+        Controls.Add(todayButton);
+        Controls.Add(browserButton);
+        Controls.Add(settingsButton);
+        Controls.Add(gregorianDateButton);
+        Controls.Add(persianDateButton);
         Controls.Add(dayLabel);
         Controls.Add(datePicker);
         Controls.Add(dateLabelPanel);

@@ -52,7 +52,7 @@ public class MainWindowTests
             Assert.EndsWith(" " + Persian.GetYear(chosen).ToPersianDigitsFromInt(), Private.Field<Label>(picker, "titleLabel").Text);
             Assert.Equal(chosen.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), Private.Field<Label>(picker, "subtitleLabel").Text);
 
-            Private.Field<Button>(main, "actionButton5").PerformClick();
+            Private.Field<Button>(main, "todayButton").PerformClick();
             Assert.Equal(DateTime.Today, GetShownDate(main).Date);
         }
     }
@@ -72,8 +72,8 @@ public class MainWindowTests
     }
 
     [Theory]
-    [InlineData("actionButton1", typeof(PersianDatePickerForm), "selectButton", "closeButton", "1403", "10", 2024, 3, 29)]
-    [InlineData("actionButton2", typeof(DatePickerDialog), "okButton", "cancelButton", "2024", "5", 2024, 1, 5)]
+    [InlineData("persianDateButton", typeof(PersianDatePickerForm), "selectButton", "closeButton", "1403", "10", 2024, 3, 29)]
+    [InlineData("gregorianDateButton", typeof(DatePickerDialog), "okButton", "cancelButton", "2024", "5", 2024, 1, 5)]
     public void DateFormFromTheMainWindowHandsOnAGoodDateOnly(string openButton, Type formType, string okName, string closeName, string year, string day, int expectedYear, int expectedMonth, int expectedDay)
     {
         using (var main = new MainForm())
