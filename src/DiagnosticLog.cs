@@ -30,8 +30,6 @@ internal static partial class DiagnosticLog
     private static string channel;
     #endregion
 
-    private static WaitCallback splashCallback;
-
     #region متدها
 
 
@@ -44,28 +42,21 @@ internal static partial class DiagnosticLog
 
         // Places the main window 352 by 298 pixels in from the bottom-right corner of the primary
         // screen's working area, e.g. a 1920x1040 area gives (1567, 741).
-        var width = Screen.PrimaryScreen.WorkingArea.Width - 352 - 1;
-        var hight = Screen.PrimaryScreen.WorkingArea.Height - 298 - 1;
+        var left = Screen.PrimaryScreen.WorkingArea.Width - 352 - 1;
+        var top = Screen.PrimaryScreen.WorkingArea.Height - 298 - 1;
 
-        var form = new MainForm { StartPosition = FormStartPosition.Manual, Location = new Point(width, hight) };
-        MainWindow = form;
+        MainWindow = new MainForm { StartPosition = FormStartPosition.Manual, Location = new Point(left, top) };
         // The form stays hidden here; Application.Run below is what shows it, after the
         // single-instance check and font loading.
         MainWindow.Hide();
 
-
-        if (splashCallback == null)
-        {
-            splashCallback = ShowSplash;
-        }
         // The splash runs on a pool thread with its own message pumping and closes only once
         // SplashDone is set.
-        ThreadPool.QueueUserWorkItem(splashCallback);
+        ThreadPool.QueueUserWorkItem(ShowSplash);
 
-        var currentDomain = AppDomain.CurrentDomain;
         // Both handlers are attached before the single-instance check, so failures from that point
         // on are logged.
-        currentDomain.UnhandledException += OnUnhandledException;
+        AppDomain.CurrentDomain.UnhandledException += OnUnhandledException;
         Application.ThreadException += OnThreadException;
 
         // A second copy shows a message, asks the running copy to come forward by window title and
@@ -93,8 +84,7 @@ internal static partial class DiagnosticLog
 
     private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs e)
     {
-        var ex = (Exception)e.ExceptionObject;
-        LogException(ex);
+        LogException((Exception)e.ExceptionObject);
     }
 
     #region Global Access
@@ -165,21 +155,21 @@ internal static partial class DiagnosticLog
         };
         foreach (var resourceName in fontResources)
         {
-            using (var currentfont = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
+            using (var fontStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
             {
-                if (currentfont == null)
+                if (fontStream == null)
                 {
                     continue;
                 }
                 // Each font is copied into unmanaged memory for AddMemoryFont; the collection reads
                 // from that block for as long as it lives, so the block is never freed.
-                var f = Marshal.AllocCoTaskMem((int)currentfont.Length);
-                var fdata = new byte[currentfont.Length];
+                var fontMemory = Marshal.AllocCoTaskMem((int)fontStream.Length);
+                var fontData = new byte[fontStream.Length];
                 // A single Read is assumed to fill the whole buffer; the length is cast to int, so
                 // a stream over 2 GB would not fit.
-                currentfont.Read(fdata, 0, (int)currentfont.Length);
-                Marshal.Copy(fdata, 0, f, (int)currentfont.Length);
-                EmbeddedFonts.AddMemoryFont(f, (int)currentfont.Length);
+                fontStream.Read(fontData, 0, (int)fontStream.Length);
+                Marshal.Copy(fontData, 0, fontMemory, (int)fontStream.Length);
+                EmbeddedFonts.AddMemoryFont(fontMemory, (int)fontStream.Length);
             }
         }
     }
@@ -193,9 +183,9 @@ internal static partial class DiagnosticLog
 
             // The splash sits 347 pixels in from the right edge and 25 pixels up from the bottom
             // of the working area.
-            var width = Screen.PrimaryScreen.WorkingArea.Width - 347 - 1;
-            var hight = Screen.PrimaryScreen.WorkingArea.Height - 25 - 1;
-            splash.Location = new Point(width, hight);
+            var left = Screen.PrimaryScreen.WorkingArea.Width - 347 - 1;
+            var top = Screen.PrimaryScreen.WorkingArea.Height - 25 - 1;
+            splash.Location = new Point(left, top);
 
             splash.Show();
             // This loop spins, pumping messages, until another thread sets SplashDone; if it is
