@@ -9,7 +9,7 @@ public sealed class PersianDatePickerForm : System.Windows.Forms.Form {
     private System.Windows.Forms.ImageList statusImageList;
     private readonly int animationTime;
     private int animationFlags;
-    private PersianDatePickerForm.DateSelectedHandler dateSelected;
+    private DateSelectedHandler dateSelected;
     public PersianDatePickerForm() {
         this.InitializeComponent();
     }
@@ -206,22 +206,20 @@ public sealed class PersianDatePickerForm : System.Windows.Forms.Form {
             selectButton.ImageIndex = 1;
         }
     }
-    internal void AddDateSelected(PersianDatePickerForm.DateSelectedHandler handler) {
-        PersianDatePickerForm.DateSelectedHandler current = dateSelected;
-        PersianDatePickerForm.DateSelectedHandler previous;
+    internal void AddDateSelected(DateSelectedHandler handler) {
+        DateSelectedHandler current = dateSelected;
+        DateSelectedHandler previous;
         do {
             previous = current;
-            PersianDatePickerForm.DateSelectedHandler combined = (PersianDatePickerForm.DateSelectedHandler)System.Delegate.Combine(previous, handler);
-            current = System.Threading.Interlocked.CompareExchange(ref dateSelected, combined, previous);
+            current = System.Threading.Interlocked.CompareExchange(ref dateSelected, (DateSelectedHandler)System.Delegate.Combine(previous, handler), previous);
         } while (current != previous);
     }
-    internal void RemoveDateSelected(PersianDatePickerForm.DateSelectedHandler handler) {
-        PersianDatePickerForm.DateSelectedHandler current = dateSelected;
-        PersianDatePickerForm.DateSelectedHandler previous;
+    internal void RemoveDateSelected(DateSelectedHandler handler) {
+        DateSelectedHandler current = dateSelected;
+        DateSelectedHandler previous;
         do {
             previous = current;
-            PersianDatePickerForm.DateSelectedHandler remaining = (PersianDatePickerForm.DateSelectedHandler)System.Delegate.Remove(previous, handler);
-            current = System.Threading.Interlocked.CompareExchange(ref dateSelected, remaining, previous);
+            current = System.Threading.Interlocked.CompareExchange(ref dateSelected, (DateSelectedHandler)System.Delegate.Remove(previous, handler), previous);
         } while (current != previous);
     }
     internal delegate void DateSelectedHandler(System.DateTime date);
@@ -236,8 +234,7 @@ internal sealed class LocalizedResources {
     }
     internal static System.Resources.ResourceManager GetResourceManager() {
         if (object.ReferenceEquals(resourceMan, null)) {
-            System.Resources.ResourceManager manager = new System.Resources.ResourceManager(StringDecoder.DecodeString(-1859220808), typeof(LocalizedResources).Assembly);
-            resourceMan = manager;
+            resourceMan = new System.Resources.ResourceManager(StringDecoder.DecodeString(-1859220808), typeof(LocalizedResources).Assembly);
         }
         return resourceMan;
     }
